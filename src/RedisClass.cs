@@ -313,7 +313,7 @@ namespace Redis.Data
                 var redisList = _redisRead.As<GetAllDataCacheNew_Result>();
                 var redisTypedClient = _redisRead.As<string>();
                 redisTypedClient.SearchKeys("Look:" + SearchType + ":" + SearchText)
-                    .ForEach(r => (sdIDS = sdIDS.Union(redisTypedClient.Lists[r])));
+                    .ForEach(r => sdIDS = sdIDS.Union(redisTypedClient.Lists[r]));
                 sdIDS.Distinct().ForEach(variable => data = data.Union(redisList.Lists["SDID:" + variable]).OrderByDescending(x => x.FollowUpDate));
                 if (!data.Any())
                 {
@@ -342,7 +342,7 @@ namespace Redis.Data
                 var redisList = _redisRead.As<GetAllDataCacheNew_Result>();
                 var redisTypedClient = _redisRead.As<string>();
                 redisTypedClient.SearchKeys("Look:" + SearchType + ":" + SearchText)
-                    .ForEach(r => (sdIDS = sdIDS.Union(redisTypedClient.Lists[r])));
+                    .ForEach(r => sdIDS = sdIDS.Union(redisTypedClient.Lists[r]));
                 int centerCode = Convert.ToInt32(SessionWrapper.Account.DefaultCenterId);
 
                 sdIDS.Distinct().ForEach(
@@ -431,6 +431,7 @@ namespace Redis.Data
                     Class = _dr.GetClasses(output.Stream.FirstOrDefault().Key.ToString());
 
 
+                output.ClassStudying = Class;
                 output.CourseName = courseName;
                 output.CourseDocuments = courseDocument;
                 output.Templates = templates;
@@ -453,12 +454,12 @@ namespace Redis.Data
             var data = _dr.GetEnquiryStatus(); ;
             var RedisStore = _redis.As<ComboModelstring>();
             var redisTypedClient = _redis.As<string>();
-            if (redisTypedClient.Lists["enquirystatus"].Any())
+            if (redisTypedClient.Lists["enquirystatus:"].Any())
             {
-                redisTypedClient.Lists["enquirystatus"].RemoveAll();
+                redisTypedClient.Lists["enquirystatus:"].RemoveAll();
             }
             data.ForEach(
-                r => (RedisStore.Lists["enquirystatus:"].Add(new ComboModelstring { Key = r.Key, Value = r.Value })));
+                r => RedisStore.Lists["enquirystatus:"].Add(new ComboModelstring { Key = r.Key, Value = r.Value }));
 
 
         }
@@ -473,7 +474,7 @@ namespace Redis.Data
                 redisTypedClient.Lists["enquirytype"].RemoveAll();
             }
             data.ForEach(
-                r => (RedisStore.Lists["enquirytype"].Add(new ComboModel { Key = r.Key, Value = r.Value })));
+                r => RedisStore.Lists["enquirytype"].Add(new ComboModel { Key = r.Key, Value = r.Value }));
 
         }
         public void SyncGrade()
@@ -485,7 +486,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["grade"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["grade"].Add(new ComboModel { Key = r.Key, Value = r.Value })));
+            data.ForEach(r => RedisStore.Lists["grade"].Add(new ComboModel { Key = r.Key, Value = r.Value }));
 
         }
         public void SyncStream()
@@ -497,7 +498,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["stream"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["stream"].Add(new ComboModel { Key = r.Key, Value = r.Value })));
+            data.ForEach(r => RedisStore.Lists["stream"].Add(new ComboModel { Key = r.Key, Value = r.Value }));
 
         }
         public void SyncCourseType()
@@ -509,7 +510,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["course"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["course"].Add(new ComboModel { Key = r.Key, Value = r.Value })));
+            data.ForEach(r => RedisStore.Lists["course"].Add(new ComboModel { Key = r.Key, Value = r.Value }));
 
         }
         public void SyncCenter()
@@ -521,7 +522,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["center"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["center"].Add(new ComboModelstring { Key = r.Key, Value = r.Value })));
+            data.ForEach(r => RedisStore.Lists["center"].Add(new ComboModelstring { Key = r.Key, Value = r.Value }));
 
         }
         public void SyncSalutation()
@@ -533,7 +534,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["salutation"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["salutation"].Add(new ComboModel { Key = r.Key, Value = r.Value })));
+            data.ForEach(r => RedisStore.Lists["salutation"].Add(new ComboModel { Key = r.Key, Value = r.Value }));
 
         }
         public string Centers(string centerCode, ref string message)
@@ -548,8 +549,8 @@ namespace Redis.Data
 
                     RedisStore.Lists["LMS:Roles" + centerCode].Add(centerCode + "@" +
                                                                    _dr.GetRoleCenters(centerCode, ref message));
-                    center = RedisStore.Lists["LMS:Roles" + centerCode].FirstOrDefault();
                 }
+                center = RedisStore.Lists["LMS:Roles" + centerCode].FirstOrDefault();
             }
             catch (RedisException ex)
             {
@@ -672,11 +673,11 @@ namespace Redis.Data
             try
             {
 
-                _dr.AllState(ref message).ForEach(x => (RedisStore.Lists["City:" + x.Key].RemoveAll()));
+                _dr.AllState(ref message).ForEach(x => RedisStore.Lists["City:" + x.Key].RemoveAll());
 
 
                 _dr.AllCity(ref message).ForEach(
-                    r => (RedisStore.Lists["City:" + r.stateID].Add(new ComboModelstring { Key = r.cityCode, Value = r.city })));
+                    r => RedisStore.Lists["City:" + r.stateID].Add(new ComboModelstring { Key = r.cityCode, Value = r.city }));
             }
             catch (Exception ex)
             {
@@ -689,9 +690,9 @@ namespace Redis.Data
             try
             {
                 var data = _dr.GetAllSourceType();
-                data.ForEach(x => (RedisStore.Lists["Source:" + x.Key].RemoveAll()));
+                data.ForEach(x => RedisStore.Lists["Source:" + x.Key].RemoveAll());
                 _dr.AllSource(ref message).ForEach(
-                    r => (RedisStore.Lists["Source:" + Convert.ToString(r.SourceTypeID)].Add(new ComboModel { Key = r.Id, Value = r.SourceName })));
+                    r => RedisStore.Lists["Source:" + Convert.ToString(r.SourceTypeID)].Add(new ComboModel { Key = r.Id, Value = r.SourceName }));
             }
             catch (Exception ex)
             {
@@ -750,9 +751,9 @@ namespace Redis.Data
             try
             {
                 var aa = _dr.AllState(ref message);
-                aa.ForEach(x => (RedisStore.Lists["state:"].RemoveAll()));
+                aa.ForEach(x => RedisStore.Lists["state:"].RemoveAll());
                 _dr.AllState(ref message).ForEach(
-                    x => (RedisStore.Lists["state:"].Add(new ComboModelstring { Key = x.Key, Value = x.Value })));
+                    x => RedisStore.Lists["state:"].Add(new ComboModelstring { Key = x.Key, Value = x.Value }));
                 message = "success";
                 return message;
             }
@@ -772,10 +773,10 @@ namespace Redis.Data
             var RedisStore = _redis.As<ComboModelstring>();
             try
             {
-                _dr.SelectedState(StateID, ref message).ForEach(x => (RedisStore.Lists["City:" + x.Key].RemoveAll()));
+                _dr.SelectedState(StateID, ref message).ForEach(x => RedisStore.Lists["City:" + x.Key].RemoveAll());
 
                 _dr.SelectedCity(StateID).ForEach(
-                    r => (RedisStore.Lists["City:" + r.stateID].Add(new ComboModelstring { Key = r.cityCode, Value = r.city })));
+                    r => RedisStore.Lists["City:" + r.stateID].Add(new ComboModelstring { Key = r.cityCode, Value = r.city }));
                 message = "success";
             }
             catch (Exception e)
@@ -789,9 +790,9 @@ namespace Redis.Data
             var RedisStore = _redis.As<ComboModel>();
             try
             {
-                _dr.GetEnquiryType().ForEach(x => (RedisStore.Lists["GetEnquiryType:" + x.Key].RemoveAll()));
+                _dr.GetEnquiryType().ForEach(x => RedisStore.Lists["GetEnquiryType:" + x.Key].RemoveAll());
 
-                _dr.GetEnquiryType().ForEach(r => (RedisStore.Lists["GetEnquiryType:" + r.Key].Add(new ComboModel { Key = r.Key, Value = r.Value })));
+                _dr.GetEnquiryType().ForEach(r => RedisStore.Lists["GetEnquiryType:" + r.Key].Add(new ComboModel { Key = r.Key, Value = r.Value }));
             }
             catch (Exception e)
             {
@@ -804,9 +805,9 @@ namespace Redis.Data
             var RedisStore = _redis.As<ComboModelstring>();
             try
             {
-                _dr.GetEnquiryStatus().ForEach(x => (RedisStore.Lists["GetEnquiryStatus:" + x.Key].RemoveAll()));
+                _dr.GetEnquiryStatus().ForEach(x => RedisStore.Lists["GetEnquiryStatus:" + x.Key].RemoveAll());
 
-                _dr.GetEnquiryStatus().ForEach(r => (RedisStore.Lists["GetEnquiryStatus:" + r.Key].Add(new ComboModelstring { Key = r.Key, Value = r.Value })));
+                _dr.GetEnquiryStatus().ForEach(r => RedisStore.Lists["GetEnquiryStatus:" + r.Key].Add(new ComboModelstring { Key = r.Key, Value = r.Value }));
             }
             catch (Exception e)
             {
@@ -819,8 +820,8 @@ namespace Redis.Data
             var RedisStore = _redis.As<ComboModelstring>();
             try
             {
-                _dr.SchoolName(ref message).ForEach(x => (RedisStore.Lists["School:" + x.Key].RemoveAll()));
-                _dr.SchoolName(ref message).ForEach(r => (RedisStore.Lists["School:" + r.Key].Add(new ComboModelstring { Key = r.Key, Value = r.Value })));
+                _dr.SchoolName(ref message).ForEach(x => RedisStore.Lists["School:" + x.Key].RemoveAll());
+                _dr.SchoolName(ref message).ForEach(r => RedisStore.Lists["School:" + r.Key].Add(new ComboModelstring { Key = r.Key, Value = r.Value }));
             }
             catch (Exception e)
             {
@@ -838,7 +839,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpcourses:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpcourses:"].Add(new ErpCourse { SaleForceId = r.SaleForceId, CourseId = r.CourseId, CourseName = r.CourseName, ACAD_CAREER = r.ACAD_CAREER, ACAD_GROUP = r.ACAD_GROUP, Business_Unit = r.Business_Unit, year = r.year, crse_attr_value = r.crse_attr_value, descr10 = r.descr10 })));
+            data.ForEach(r => RedisStore.Lists["erpcourses:"].Add(new ErpCourse { SaleForceId = r.SaleForceId, CourseId = r.CourseId, CourseName = r.CourseName, ACAD_CAREER = r.ACAD_CAREER, ACAD_GROUP = r.ACAD_GROUP, Business_Unit = r.Business_Unit, year = r.year, crse_attr_value = r.crse_attr_value, descr10 = r.descr10 }));
 
         }
         public void SyncERPCourseCategory()
@@ -850,7 +851,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpcourseCategory:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpcourseCategory:"].Add(new CourseCategory { year = r.year, acad_group = r.acad_group, acad_career = r.acad_career, CourseAttribute = r.CourseAttribute, CourseName = r.CourseName, CourseTypeId = r.CourseTypeId })));
+            data.ForEach(r => RedisStore.Lists["erpcourseCategory:"].Add(new CourseCategory { year = r.year, acad_group = r.acad_group, acad_career = r.acad_career, CourseAttribute = r.CourseAttribute, CourseName = r.CourseName, CourseTypeId = r.CourseTypeId }));
 
         }
         public void SyncErpSchoolList()
@@ -862,7 +863,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpSchooldetails:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpSchooldetails:"].Add(new SchoolDetails { City = r.City, ERPId = r.ERPId, ID = r.ID, ISActive = r.ISActive, SaleForceId = r.SaleForceId, School = r.School, State = r.State })));
+            data.ForEach(r => RedisStore.Lists["erpSchooldetails:"].Add(new SchoolDetails { City = r.City, ERPId = r.ERPId, ID = r.ID, ISActive = r.ISActive, SaleForceId = r.SaleForceId, School = r.School, State = r.State, Centerid = r.Centerid }));
 
         }
         public void SyncErpStateList()
@@ -874,7 +875,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpState:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpState:"].Add(new Erp_State { Country = r.Country, StateCode = r.StateCode, StateName = r.StateName })));
+            data.ForEach(r => RedisStore.Lists["erpState:"].Add(new Erp_State { Country = r.Country, StateCode = r.StateCode, StateName = r.StateName }));
 
         }
         public void SyncErpCityList()
@@ -886,7 +887,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpCity:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpCity:"].Add(new Erp_City { Country = r.Country, CityCode = r.CityCode, CityName = r.CityName, SaleforceID = r.SaleforceID, State = r.State })));
+            data.ForEach(r => RedisStore.Lists["erpCity:"].Add(new Erp_City { Country = r.Country, CityCode = r.CityCode, CityName = r.CityName, SaleforceID = r.SaleforceID, State = r.State }));
         }
         public void SyncErpOccupation()
         {
@@ -897,7 +898,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpOccupation:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpOccupation:"].Add(new Erp_Occupation { ID = r.ID, OccupationName = r.OccupationName })));
+            data.ForEach(r => RedisStore.Lists["erpOccupation:"].Add(new Erp_Occupation { ID = r.ID, OccupationName = r.OccupationName }));
 
         }
         public void SyncErpTerm()
@@ -909,7 +910,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpTerm:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpTerm:"].Add(new ErpTerm { Decription = r.Decription, StrmId = r.StrmId })));
+            data.ForEach(r => RedisStore.Lists["erpTerm:"].Add(new ErpTerm { Decription = r.Decription, StrmId = r.StrmId }));
 
         }
         public void SyncERPAcadProgram()
@@ -921,7 +922,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpAcadProg:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpAcadProg:"].Add(new Erp_AcadProg { business_unit = r.business_unit, acad_group = r.acad_group, acad_career= r.acad_career, ProgID=r.ProgID, ProgName=r.ProgName, STRM=r.STRM, CourseID=r.CourseID })));
+            data.ForEach(r => RedisStore.Lists["erpAcadProg:"].Add(new Erp_AcadProg { business_unit = r.business_unit, acad_group = r.acad_group, acad_career= r.acad_career, ProgID=r.ProgID, ProgName=r.ProgName, STRM=r.STRM, CourseID=r.CourseID }));
 
         }
         public void SyncERPAcadPlan()
@@ -933,7 +934,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpAcadPlan:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpAcadPlan:"].Add(new Erp_AcadPlan {ProgramName= r.ProgramName,PlanID=r.PlanID, PlanName=r.PlanName, STRM=r.STRM , CourseID=r.CourseID})));
+            data.ForEach(r => RedisStore.Lists["erpAcadPlan:"].Add(new Erp_AcadPlan {ProgramName= r.ProgramName,PlanID=r.PlanID, PlanName=r.PlanName, STRM=r.STRM , CourseID=r.CourseID}));
 
         }
         public void SyncErpBusinessUnit()
@@ -945,7 +946,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpBusinessUnit:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpBusinessUnit:"].Add(new BusinessUnit { BranchCode=r.BranchCode,BranchName=r.BranchName,SaleForceId=r.SaleForceId,strcampusid=r.strcampusid,centerID=r.centerID })));
+            data.ForEach(r => RedisStore.Lists["erpBusinessUnit:"].Add(new BusinessUnit { BranchCode=r.BranchCode,BranchName=r.BranchName,SaleForceId=r.SaleForceId,strcampusid=r.strcampusid,centerID=r.centerID }));
 
         }
         public void SyncErpAcadCarrer()
@@ -957,7 +958,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpERPAcadCarrer:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpERPAcadCarrer:"].Add(new ERPAcadCarrer { SaleforceID = r.SaleforceID, Name = r.Name })));
+            data.ForEach(r => RedisStore.Lists["erpERPAcadCarrer:"].Add(new ERPAcadCarrer { SaleforceID = r.SaleforceID, Name = r.Name }));
         }
         public void SyncERPAutoAcadProgPlan()
         {
@@ -968,7 +969,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpAcadProgPlan:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpAcadProgPlan:"].Add(new ERPAcadProgPlan { ProgramName=r.ProgramName,business_unit=r.business_unit,PlanName=r.PlanName,STRM=r.STRM,CourseID=r.CourseID , acad_group=r.acad_group , acad_career=r.acad_career})));
+            data.ForEach(r => RedisStore.Lists["erpAcadProgPlan:"].Add(new ERPAcadProgPlan { ProgramName=r.ProgramName,business_unit=r.business_unit,PlanName=r.PlanName,STRM=r.STRM,CourseID=r.CourseID , acad_group=r.acad_group , acad_career=r.acad_career}));
         }
         public void SyncCouseWithNoApplication()
         {
@@ -979,7 +980,7 @@ namespace Redis.Data
             {
                 redisTypedClient.Lists["erpnoapplication:"].RemoveAll();
             }
-            data.ForEach(r => (RedisStore.Lists["erpnoapplication:"].Add(new Applicationcheck { CourseID=r.CourseID,Attribute=r.Attribute })));
+            data.ForEach(r => RedisStore.Lists["erpnoapplication:"].Add(new Applicationcheck { CourseID=r.CourseID,Attribute=r.Attribute }));
         }
 
         public IEnumerable<ErpCourse> GetErpCourse(string classstudying, string AcadGroup, string Acadcarreer ,string coursecategory,string strm,string Businessunit)

@@ -1,9 +1,9 @@
 using System;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
-using System.Data.Objects.DataClasses;
-using System.Data.Objects;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.EntityClient;
 
 namespace Redis.Data
 {

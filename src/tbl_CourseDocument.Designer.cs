@@ -7,10 +7,10 @@ namespace Redis.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_CourseDocument")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_CourseDocument")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_CourseDocument : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_CourseDocument : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -31,7 +31,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -44,7 +44,7 @@ namespace Redis.Data
                 if (_ID != value)
                 {
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                 }
             }
@@ -54,7 +54,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String courseID
         {
@@ -65,7 +65,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("courseID");
-                _courseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _courseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("courseID");
             }
         }
@@ -74,7 +74,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String docName
         {
@@ -85,7 +85,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("docName");
-                _docName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _docName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("docName");
             }
         }
@@ -94,7 +94,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String docPath
         {
@@ -105,7 +105,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("docPath");
-                _docPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _docPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("docPath");
             }
         }
@@ -114,7 +114,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String createdBy
         {
@@ -125,7 +125,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdBy");
-                _createdBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _createdBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("createdBy");
             }
         }
@@ -134,7 +134,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> createdDate
         {
@@ -145,7 +145,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdDate");
-                _createdDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _createdDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdDate");
             }
         }
@@ -154,7 +154,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> isActive
         {
@@ -165,7 +165,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("isActive");
-                _isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _isActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("isActive");
             }
         }
@@ -174,7 +174,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CrsCode
         {
@@ -185,7 +185,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("CrsCode");
-                _CrsCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CrsCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CrsCode");
             }
         }
@@ -196,10 +196,10 @@ namespace Redis.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_CrsHeadType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_CrsHeadType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_CrsHeadType : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_CrsHeadType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -224,7 +224,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte CrsHeadTypeID
         {
@@ -237,7 +237,7 @@ namespace Redis.Data
                 if (_CrsHeadTypeID != value)
                 {
                     ReportPropertyChanging("CrsHeadTypeID");
-                    _CrsHeadTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CrsHeadTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CrsHeadTypeID");
                 }
             }
@@ -247,7 +247,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CrsHeadName
         {
@@ -258,7 +258,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("CrsHeadName");
-                _CrsHeadName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CrsHeadName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CrsHeadName");
             }
         }
@@ -267,7 +267,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte Aflag
         {
@@ -278,7 +278,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("Aflag");
-                _Aflag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Aflag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Aflag");
             }
         }
@@ -287,7 +287,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CreatedBy
         {
@@ -298,7 +298,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("CreatedBy");
-                _CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CreatedBy");
             }
         }
@@ -307,7 +307,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> CreatedDate
         {
@@ -318,7 +318,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("CreatedDate");
-                _CreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreatedDate");
             }
         }
@@ -329,10 +329,10 @@ namespace Redis.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_EnquiryStatus")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_EnquiryStatus")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_EnquiryStatus : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_EnquiryStatus : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -353,7 +353,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -366,7 +366,7 @@ namespace Redis.Data
                 if (_ID != value)
                 {
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                 }
             }
@@ -376,7 +376,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EnquiryStatus
         {
@@ -387,7 +387,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("EnquiryStatus");
-                _EnquiryStatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EnquiryStatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EnquiryStatus");
             }
         }
@@ -396,7 +396,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ValueField
         {
@@ -407,7 +407,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("ValueField");
-                _ValueField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ValueField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ValueField");
             }
         }
@@ -416,7 +416,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> isActive
         {
@@ -427,7 +427,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("isActive");
-                _isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _isActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("isActive");
             }
         }
@@ -436,7 +436,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String createdBy
         {
@@ -447,7 +447,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdBy");
-                _createdBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _createdBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("createdBy");
             }
         }
@@ -456,7 +456,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> createdDate
         {
@@ -467,7 +467,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdDate");
-                _createdDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _createdDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdDate");
             }
         }
@@ -476,7 +476,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RowColor
         {
@@ -487,7 +487,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("RowColor");
-                _RowColor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RowColor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("RowColor");
             }
         }
@@ -496,7 +496,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EnqStatusGrp
         {
@@ -507,7 +507,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("EnqStatusGrp");
-                _EnqStatusGrp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EnqStatusGrp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EnqStatusGrp");
             }
         }
@@ -518,10 +518,10 @@ namespace Redis.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_EnquiryType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_EnquiryType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_EnquiryType : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_EnquiryType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -544,7 +544,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -557,7 +557,7 @@ namespace Redis.Data
                 if (_ID != value)
                 {
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                 }
             }
@@ -567,7 +567,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EnquiryType
         {
@@ -578,7 +578,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("EnquiryType");
-                _EnquiryType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _EnquiryType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("EnquiryType");
             }
         }
@@ -587,7 +587,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> isActive
         {
@@ -598,7 +598,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("isActive");
-                _isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _isActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("isActive");
             }
         }
@@ -607,7 +607,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String createdBy
         {
@@ -618,7 +618,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdBy");
-                _createdBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _createdBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("createdBy");
             }
         }
@@ -627,7 +627,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> createdDate
         {
@@ -638,7 +638,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdDate");
-                _createdDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _createdDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdDate");
             }
         }
@@ -647,7 +647,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> SourceTypeID
         {
@@ -658,7 +658,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("SourceTypeID");
-                _SourceTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SourceTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SourceTypeID");
             }
         }
@@ -669,10 +669,10 @@ namespace Redis.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_Grade")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_Grade")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_Grade : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_Grade : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -697,7 +697,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -710,7 +710,7 @@ namespace Redis.Data
                 if (_ID != value)
                 {
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                 }
             }
@@ -720,7 +720,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Grade
         {
@@ -731,7 +731,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("Grade");
-                _Grade = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Grade = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Grade");
             }
         }
@@ -740,7 +740,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean isActive
         {
@@ -751,7 +751,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("isActive");
-                _isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _isActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("isActive");
             }
         }
@@ -760,7 +760,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String createdBy
         {
@@ -771,7 +771,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdBy");
-                _createdBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _createdBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("createdBy");
             }
         }
@@ -780,7 +780,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> createdDate
         {
@@ -791,7 +791,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdDate");
-                _createdDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _createdDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdDate");
             }
         }
@@ -802,10 +802,10 @@ namespace Redis.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_responsetype")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_responsetype")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_responsetype : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_responsetype : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -832,7 +832,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -845,7 +845,7 @@ namespace Redis.Data
                 if (_id != value)
                 {
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                 }
             }
@@ -855,7 +855,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String text
         {
@@ -866,7 +866,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("text");
-                _text = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _text = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("text");
             }
         }
@@ -875,7 +875,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String active
         {
@@ -886,7 +886,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("active");
-                _active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("active");
             }
         }
@@ -895,7 +895,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String enqstatusgrp
         {
@@ -906,7 +906,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("enqstatusgrp");
-                _enqstatusgrp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _enqstatusgrp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("enqstatusgrp");
             }
         }
@@ -917,10 +917,10 @@ namespace Redis.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_Salutation")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_Salutation")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_Salutation : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_Salutation : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -943,7 +943,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -956,7 +956,7 @@ namespace Redis.Data
                 if (_ID != value)
                 {
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                 }
             }
@@ -966,7 +966,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Salutation
         {
@@ -977,7 +977,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("Salutation");
-                _Salutation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Salutation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Salutation");
             }
         }
@@ -986,7 +986,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> isActive
         {
@@ -997,7 +997,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("isActive");
-                _isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _isActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("isActive");
             }
         }
@@ -1006,7 +1006,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String createdBy
         {
@@ -1017,7 +1017,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdBy");
-                _createdBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _createdBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("createdBy");
             }
         }
@@ -1026,7 +1026,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> createdDate
         {
@@ -1037,7 +1037,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdDate");
-                _createdDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _createdDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdDate");
             }
         }
@@ -1048,10 +1048,10 @@ namespace Redis.Data
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_SmsTemplate")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_SmsTemplate")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_SmsTemplate : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_SmsTemplate : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1074,7 +1074,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TemplateID
         {
@@ -1087,7 +1087,7 @@ namespace Redis.Data
                 if (_TemplateID != value)
                 {
                     ReportPropertyChanging("TemplateID");
-                    _TemplateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TemplateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TemplateID");
                 }
             }
@@ -1097,7 +1097,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TemplateName
         {
@@ -1108,7 +1108,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("TemplateName");
-                _TemplateName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TemplateName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TemplateName");
             }
         }
@@ -1117,7 +1117,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TemplateMessage
         {
@@ -1128,7 +1128,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("TemplateMessage");
-                _TemplateMessage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TemplateMessage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TemplateMessage");
             }
         }
@@ -1137,7 +1137,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String courseID
         {
@@ -1148,7 +1148,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("courseID");
-                _courseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _courseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("courseID");
             }
         }
@@ -1157,7 +1157,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> isActive
         {
@@ -1168,7 +1168,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("isActive");
-                _isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _isActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("isActive");
             }
         }
@@ -1177,7 +1177,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String createdBy
         {
@@ -1188,7 +1188,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdBy");
-                _createdBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _createdBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("createdBy");
             }
         }
@@ -1197,7 +1197,7 @@ namespace Redis.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime createdDate
         {
@@ -1208,7 +1208,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdDate");
-                _createdDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _createdDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdDate");
             }
         }

@@ -4,10 +4,10 @@ namespace Redis.Data
 {
     #region Entities
 
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_StdMaster")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_StdMaster")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_StdMaster : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_StdMaster : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
 
         #region Factory Method
@@ -33,7 +33,7 @@ namespace Redis.Data
 
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StdKey
         {
@@ -46,14 +46,14 @@ namespace Redis.Data
                 if (_StdKey != value)
                 {
                     this.ReportPropertyChanging("StdKey");
-                    _StdKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _StdKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("StdKey");
                 }
             }
         }
         private global::System.String _StdKey;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FirstName
         {
@@ -64,13 +64,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("FirstName");
-                _FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FirstName");
             }
         }
         private global::System.String _FirstName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LastName
         {
@@ -81,13 +81,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("LastName");
-                _LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LastName");
             }
         }
         private global::System.String _LastName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DOB
         {
@@ -98,13 +98,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("DOB");
-                _DOB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DOB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DOB");
             }
         }
         private global::System.DateTime _DOB;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Gender
         {
@@ -115,13 +115,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Gender");
-                _Gender = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Gender = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Gender");
             }
         }
         private global::System.String _Gender;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GFName
         {
@@ -132,13 +132,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("GFName");
-                _GFName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GFName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("GFName");
             }
         }
         private global::System.String _GFName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GOccupation
         {
@@ -149,13 +149,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("GOccupation");
-                _GOccupation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GOccupation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("GOccupation");
             }
         }
         private global::System.String _GOccupation;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MotherName
         {
@@ -166,13 +166,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("MotherName");
-                _MotherName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MotherName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MotherName");
             }
         }
         private global::System.String _MotherName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Address
         {
@@ -183,13 +183,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
             }
         }
         private global::System.String _Address;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String City
         {
@@ -200,13 +200,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("City");
-                _City = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("City");
             }
         }
         private global::System.String _City;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String State
         {
@@ -217,13 +217,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("State");
-                _State = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _State = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("State");
             }
         }
         private global::System.String _State;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Pin
         {
@@ -234,13 +234,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Pin");
-                _Pin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Pin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Pin");
             }
         }
         private global::System.String _Pin;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Phone
         {
@@ -251,13 +251,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Phone");
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Phone");
             }
         }
         private global::System.String _Phone;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -268,13 +268,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
             }
         }
         private global::System.String _Email;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Mobile
         {
@@ -285,13 +285,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Mobile");
-                _Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Mobile");
             }
         }
         private global::System.String _Mobile;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FinYear
         {
@@ -302,13 +302,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("FinYear");
-                _FinYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FinYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FinYear");
             }
         }
         private global::System.String _FinYear;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Byte> Aflag
         {
@@ -319,13 +319,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Aflag");
-                _Aflag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Aflag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Aflag");
             }
         }
         private Nullable<global::System.Byte> _Aflag;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FormEntryStdKey
         {
@@ -336,13 +336,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("FormEntryStdKey");
-                _FormEntryStdKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FormEntryStdKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FormEntryStdKey");
             }
         }
         private global::System.String _FormEntryStdKey;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CrsCode
         {
@@ -353,13 +353,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("CrsCode");
-                _CrsCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CrsCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CrsCode");
             }
         }
         private global::System.String _CrsCode;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CreatedBy
         {
@@ -370,13 +370,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("CreatedBy");
-                _CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CreatedBy");
             }
         }
         private global::System.String _CreatedBy;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> CreatedDate
         {
@@ -387,13 +387,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("CreatedDate");
-                _CreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreatedDate");
             }
         }
         private Nullable<global::System.DateTime> _CreatedDate;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String USID
         {
@@ -404,13 +404,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("USID");
-                _USID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _USID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("USID");
             }
         }
         private global::System.String _USID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Byte> StateCode
         {
@@ -421,13 +421,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("StateCode");
-                _StateCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StateCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StateCode");
             }
         }
         private Nullable<global::System.Byte> _StateCode;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Category
         {
@@ -438,13 +438,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Category");
-                _Category = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Category = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Category");
             }
         }
         private global::System.String _Category;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BloodGroup
         {
@@ -455,13 +455,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("BloodGroup");
-                _BloodGroup = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BloodGroup = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("BloodGroup");
             }
         }
         private global::System.String _BloodGroup;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhoneOther
         {
@@ -472,13 +472,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("PhoneOther");
-                _PhoneOther = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhoneOther = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PhoneOther");
             }
         }
         private global::System.String _PhoneOther;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SchoolName
         {
@@ -489,13 +489,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("SchoolName");
-                _SchoolName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SchoolName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SchoolName");
             }
         }
         private global::System.String _SchoolName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LastPercentage
         {
@@ -506,13 +506,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("LastPercentage");
-                _LastPercentage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastPercentage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LastPercentage");
             }
         }
         private global::System.String _LastPercentage;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LastGrade
         {
@@ -523,13 +523,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("LastGrade");
-                _LastGrade = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastGrade = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LastGrade");
             }
         }
         private global::System.String _LastGrade;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClassStudying
         {
@@ -540,13 +540,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("ClassStudying");
-                _ClassStudying = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ClassStudying = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ClassStudying");
             }
         }
         private global::System.String _ClassStudying;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImageFilePath
         {
@@ -557,13 +557,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("ImageFilePath");
-                _ImageFilePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImageFilePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImageFilePath");
             }
         }
         private global::System.String _ImageFilePath;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ParentSalutation
         {
@@ -574,13 +574,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("ParentSalutation");
-                _ParentSalutation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ParentSalutation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParentSalutation");
             }
         }
         private global::System.String _ParentSalutation;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EduSession
         {
@@ -591,13 +591,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("EduSession");
-                _EduSession = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EduSession = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("EduSession");
             }
         }
         private global::System.String _EduSession;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AakashianDtls
         {
@@ -608,13 +608,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("AakashianDtls");
-                _AakashianDtls = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _AakashianDtls = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("AakashianDtls");
             }
         }
         private global::System.String _AakashianDtls;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IPAddress
         {
@@ -625,13 +625,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("IPAddress");
-                _IPAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _IPAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("IPAddress");
             }
         }
         private global::System.String _IPAddress;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ALMSCreatedBy
         {
@@ -642,13 +642,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("ALMSCreatedBy");
-                _ALMSCreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ALMSCreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ALMSCreatedBy");
             }
         }
         private global::System.String _ALMSCreatedBy;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> ALMSCreatedDate
         {
@@ -659,13 +659,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("ALMSCreatedDate");
-                _ALMSCreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ALMSCreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ALMSCreatedDate");
             }
         }
         private Nullable<global::System.DateTime> _ALMSCreatedDate;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ASMSCreatedBy
         {
@@ -676,13 +676,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("ASMSCreatedBy");
-                _ASMSCreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ASMSCreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ASMSCreatedBy");
             }
         }
         private global::System.String _ASMSCreatedBy;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> ASMSCreatedDate
         {
@@ -693,13 +693,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("ASMSCreatedDate");
-                _ASMSCreatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ASMSCreatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ASMSCreatedDate");
             }
         }
         private Nullable<global::System.DateTime> _ASMSCreatedDate;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String psEmpId
         {
@@ -710,13 +710,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("psEmpId");
-                _psEmpId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _psEmpId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("psEmpId");
             }
         }
         private global::System.String _psEmpId;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -727,13 +727,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Status");
             }
         }
         private global::System.String _Status;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PSRollNo
         {
@@ -744,13 +744,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("PSRollNo");
-                _PSRollNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PSRollNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PSRollNo");
             }
         }
         private global::System.String _PSRollNo;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -761,13 +761,13 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Password");
             }
         }
         private global::System.String _Password;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StudentMobile
         {
@@ -778,7 +778,7 @@ namespace Redis.Data
             set
             {
                 this.ReportPropertyChanging("StudentMobile");
-                _StudentMobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _StudentMobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("StudentMobile");
             }
         }

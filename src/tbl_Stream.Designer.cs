@@ -4,10 +4,10 @@ namespace Redis.Data
 {
     #region Entities
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_Stream")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Redis.Data", Name="tbl_Stream")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tbl_Stream : global::System.Data.Objects.DataClasses.EntityObject
+    public class tbl_Stream : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -28,7 +28,7 @@ namespace Redis.Data
         #endregion
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -41,14 +41,14 @@ namespace Redis.Data
                 if (_ID != value)
                 {
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                 }
             }
         }
         private global::System.Int32 _ID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stream
         {
@@ -59,13 +59,13 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("Stream");
-                _Stream = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Stream = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Stream");
             }
         }
         private global::System.String _Stream;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean isActive
         {
@@ -76,13 +76,13 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("isActive");
-                _isActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _isActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("isActive");
             }
         }
         private global::System.Boolean _isActive;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String createdby
         {
@@ -93,13 +93,13 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdby");
-                _createdby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _createdby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("createdby");
             }
         }
         private global::System.String _createdby;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> createdDate
         {
@@ -110,7 +110,7 @@ namespace Redis.Data
             set
             {
                 ReportPropertyChanging("createdDate");
-                _createdDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _createdDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("createdDate");
             }
         }

@@ -5,7 +5,7 @@ using System.Configuration;
 
 using System.Data;
 using System.Linq;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using Oracle.ManagedDataAccess.Client;
 namespace Redis.Data.DataRepository
 {
@@ -867,7 +867,7 @@ namespace Redis.Data.DataRepository
                 RowColor = a.RowColor,
                 SDID = a.SDID,
                 USID = a.USID,
-                VoucherID = a.USID,
+                VoucherID = a.VoucherID,
             });
             return students;
         }

@@ -24,15 +24,6 @@ namespace Redis.Data.Tests
             Assert.Equal(new[] { "Welcome" }, lists.Templates.Select(s => s.Key));
             Assert.Equal(new[] { "Interested", "Call later" }, lists.responsetype.Select(s => s.Value));
             Assert.Equal(new[] { "XI", "XII" }, lists.ClassStudying.Select(s => s.Value));
-        }
-
-        [Fact]
-        public void CentresAreOfTypeZeroOrOneWithoutDummyNames()
-        {
-            OptionRows();
-            string message = null;
-            var lists = new RedisClass().InitializeComponent(ref message);
-
             Assert.Equal(new[] { "150", "151" }, lists.Center.Select(c => c.Key));
         }
 

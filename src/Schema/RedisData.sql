@@ -304,22 +304,24 @@ BEGIN
     WHERE USIDds IS NULL OR FIND_IN_SET(v.USID, REPLACE(USIDds, '''', '')) > 0;
 END//
 
--- Rows of one centre whose follow-up falls between the two days, both included.
-CREATE PROCEDURE GetAllDataCacheCenterWise(IN centerID VARCHAR(255), IN fromdate DATETIME, IN todate DATETIME)
+-- Rows of a centre, of a counsellor, or of both, whose follow-up falls between the two days, both included.
+CREATE PROCEDURE StdCacheInRange(IN centre VARCHAR(255), IN counsellor VARCHAR(255), IN fromdate DATETIME, IN todate DATETIME)
 BEGIN
     SELECT * FROM vw_StdCache v
-    WHERE (centerID IS NULL OR v.Center = centerID)
+    WHERE (centre IS NULL OR v.Center = centre)
+      AND (counsellor IS NULL OR v.Counselor = counsellor)
       AND (fromdate IS NULL OR DATE(v.FollowUpDate) >= DATE(fromdate))
       AND (todate IS NULL OR DATE(v.FollowUpDate) <= DATE(todate));
 END//
 
--- Rows of one counsellor whose follow-up falls between the two days, both included.
+CREATE PROCEDURE GetAllDataCacheCenterWise(IN centerID VARCHAR(255), IN fromdate DATETIME, IN todate DATETIME)
+BEGIN
+    CALL StdCacheInRange(centerID, NULL, fromdate, todate);
+END//
+
 CREATE PROCEDURE GetAllDataCacheConselorWise(IN Employess VARCHAR(255), IN fromdate DATETIME, IN todate DATETIME)
 BEGIN
-    SELECT * FROM vw_StdCache v
-    WHERE (Employess IS NULL OR v.Counselor = Employess)
-      AND (fromdate IS NULL OR DATE(v.FollowUpDate) >= DATE(fromdate))
-      AND (todate IS NULL OR DATE(v.FollowUpDate) <= DATE(todate));
+    CALL StdCacheInRange(NULL, Employess, fromdate, todate);
 END//
 
 -- searchType names the column as the cache's Look: keys do (Mobile covers Phone too); val is

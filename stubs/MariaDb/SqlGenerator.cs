@@ -1,7 +1,7 @@
 // Part of the stand-in Entity Framework 6 provider for MariaDB (see MariaDbProviderServices.cs):
 // turns the command trees that RedisData.cs produces into MariaDB SQL. Queries: scans, filters,
 // projections, ordering (kept on the outermost SELECT), group-by on keys, distinct; comparisons,
-// and/or/not, is-null, casts, ToLower, ToUpper, Length and IndexOf. Function trees become stored
+// and/or/not, is-null, casts, ToLower, Length and IndexOf. Function trees become stored
 // procedure calls, and an insert reads its store-generated key back. Every value is a parameter.
 using System;
 using System.Collections.Generic;
@@ -20,11 +20,9 @@ namespace MariaDb.EntityFramework
         {
             { PrimitiveTypeKind.Boolean, DbType.Boolean },
             { PrimitiveTypeKind.Byte, DbType.Byte },
-            { PrimitiveTypeKind.Int16, DbType.Int16 },
             { PrimitiveTypeKind.Int32, DbType.Int32 },
             { PrimitiveTypeKind.Int64, DbType.Int64 },
             { PrimitiveTypeKind.Decimal, DbType.Decimal },
-            { PrimitiveTypeKind.Double, DbType.Double },
             { PrimitiveTypeKind.DateTime, DbType.DateTime },
             { PrimitiveTypeKind.String, DbType.String },
         };
@@ -32,11 +30,9 @@ namespace MariaDb.EntityFramework
         private static readonly Dictionary<PrimitiveTypeKind, string> CastTypes = new Dictionary<PrimitiveTypeKind, string>
         {
             { PrimitiveTypeKind.Byte, "UNSIGNED" },
-            { PrimitiveTypeKind.Int16, "SIGNED" },
             { PrimitiveTypeKind.Int32, "SIGNED" },
             { PrimitiveTypeKind.Int64, "SIGNED" },
             { PrimitiveTypeKind.Decimal, "DECIMAL(65, 10)" },
-            { PrimitiveTypeKind.Double, "DOUBLE" },
             { PrimitiveTypeKind.DateTime, "DATETIME" },
             { PrimitiveTypeKind.String, "CHAR" },
         };
@@ -246,8 +242,6 @@ namespace MariaDb.EntityFramework
             {
                 case "Edm.ToLower":
                     return "LOWER(" + arguments[0] + ")";
-                case "Edm.ToUpper":
-                    return "UPPER(" + arguments[0] + ")";
                 case "Edm.Length":
                     return "CHAR_LENGTH(" + arguments[0] + ")";
                 case "Edm.IndexOf":

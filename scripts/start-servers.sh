@@ -11,9 +11,7 @@ fi
 if ! mariadb-admin --protocol=socket ping >/dev/null 2>&1; then
     mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
     [ -d /var/lib/mysql/mysql ] || mariadb-install-db --user=mysql --datadir=/var/lib/mysql >/dev/null
-    # The ERP reads never close their connections, so the server allows many.
-    (mariadbd --user=mysql --bind-address=127.0.0.1 --port=3306 --max-connections=5000 \
-        >/tmp/mariadbd.log 2>&1 &)
+    (mariadbd --user=mysql --bind-address=127.0.0.1 --port=3306 >/tmp/mariadbd.log 2>&1 &)
 fi
 for _ in $(seq 1 60); do
     redis-cli -h 127.0.0.1 ping >/dev/null 2>&1 && mariadb-admin --protocol=socket ping >/dev/null 2>&1 && break

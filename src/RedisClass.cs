@@ -31,7 +31,7 @@ namespace Redis.Data
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -110,12 +110,13 @@ namespace Redis.Data
                             redisList.Lists["SDID:" + sdid].RemoveAll();
 
                         lmsDataNew.Center = data.Center;
-                        redisTypedClient.Lists["Look:" + data.Counselor.ToLower() + data.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].RemoveValue(sdid);
+                        if (data.Counselor != null)
+                            redisTypedClient.Lists["Look:" + data.Counselor.ToLower() + data.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].RemoveValue(sdid);
                         redisTypedClient.Lists["Look:" + data.Center + data.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].RemoveValue(sdid);
                     }
                     catch (Exception ex)
                     {
-                        Message = Message + "Error:stu:" + Message + ex.Message;
+                        Message = Message + "Error:stu:" + ex.Message;
                     }
 
                 }
@@ -173,12 +174,13 @@ namespace Redis.Data
                             redisList.Lists["SDID:" + sdid].RemoveAll();
 
                         lmsDataNew.Center = data.Center;
-                        lmsDataNew.Counselor = EVTELIO.Core.Authentication.SessionWrapper.Account.UserName;
+                        if (data.Counselor != null)
+                            redisTypedClient.Lists["Look:" + data.Counselor.ToLower() + data.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].RemoveValue(sdid);
                         redisTypedClient.Lists["Look:" + data.Center + data.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].RemoveValue(sdid);
                     }
                     catch (Exception ex)
                     {
-                        Message = Message + "Error:stu:" + Message + ex.Message;
+                        Message = Message + "Error:stu:" + ex.Message;
                     }
 
                 }
@@ -219,7 +221,7 @@ namespace Redis.Data
                 var redisTypedClient = _redisRead.As<string>();
 
                 var sdIDS = redisTypedClient.Lists["Look:Mobile:" + Mobile].Distinct().ToList();
-                    records = sdIDS.Select(p => new { key = p, ob = redisList.Lists["SDID:" + p] }).Select(a => a.ob.FirstOrDefault());
+                    records = sdIDS.Select(p => new { key = p, ob = redisList.Lists["SDID:" + p] }).Select(a => a.ob.FirstOrDefault()).Where(x => x != null);
                     var centerCode = Convert.ToInt32(SessionWrapper.Account.DefaultCenterId);
                     if ((centerCode >= 100 && centerCode <= 200) || (centerCode >= 900 && centerCode<=1000))
                     {
@@ -227,7 +229,7 @@ namespace Redis.Data
                     }
 
                 
-                return records;
+                return records.ToList();
             }
             catch (Exception ex)
             {
@@ -631,7 +633,8 @@ namespace Redis.Data
             try
             {
                 var k = Convert.ToString(r.SDID);
-                redisTypedClient.Lists["Look:Name:" + r.Name.ToLower()].Add(k);
+                if (r.Name != null)
+                    redisTypedClient.Lists["Look:Name:" + r.Name.ToLower()].Add(k);
                 if (r.Father != null)
                     redisTypedClient.Lists["Look:Father:" + r.Father.ToLower()].Add(k);
 
@@ -642,7 +645,7 @@ namespace Redis.Data
                     redisTypedClient.Lists["Look:RollNo:" + r.RollNo].Add(k);
 
                 if (r.Mobile != null)
-                    redisTypedClient.Lists["Look:Mobile:" + r.Mobile].Add(k);
+                    redisTypedClient.Lists["Look:Mobile:" + r.Mobile.Trim()].Add(k);
 
                 if (r.Phone != null)
                     redisTypedClient.Lists["Look:Mobile:" + r.Phone].Add(k);
@@ -655,8 +658,11 @@ namespace Redis.Data
                     redisTypedClient.Lists["Look:USID:" + r.USID].Add(k);
 
 
-                redisTypedClient.Lists["Look:" + r.Counselor.ToLower() + r.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].Add(k);
-                redisTypedClient.Lists["Look:" + r.Center + r.Counselor.ToLower() + r.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].Add(k);
+                if (r.Counselor != null)
+                {
+                    redisTypedClient.Lists["Look:" + r.Counselor.ToLower() + r.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].Add(k);
+                    redisTypedClient.Lists["Look:" + r.Center + r.Counselor.ToLower() + r.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].Add(k);
+                }
                 redisTypedClient.Lists["Look:" + r.Center + r.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].Add(k);
                 redisList.Lists["SDID:" + k].Add(r);
 
@@ -754,7 +760,7 @@ namespace Redis.Data
                 aa.ForEach(x => RedisStore.Lists["state:"].RemoveAll());
                 _dr.AllState(ref message).ForEach(
                     x => RedisStore.Lists["state:"].Add(new ComboModelstring { Key = x.Key, Value = x.Value }));
-                message = "success";
+                message = message + "success";
                 return message;
             }
             catch (Exception e)
@@ -1024,7 +1030,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
 
         }
@@ -1060,7 +1066,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public System.Collections.Generic.List<Redis.Data.Common.SchoolDetails> getListSDFCSchool(string Schoolname, string center, string state)
@@ -1095,6 +1101,10 @@ namespace Redis.Data
                 {
                     data = data.Where(x => x.Centerid == center.ToUpper()).ToList();
                 }
+                if (Schoolname != null && Schoolname != "")
+                {
+                    data = data.Where(x => x.School == Schoolname).ToList();
+                }
 
                 return data;
 
@@ -1105,7 +1115,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public System.Collections.Generic.List<Redis.Data.Common.Erp_State> getERPState(string Country)
@@ -1134,7 +1144,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
 
         }
@@ -1167,7 +1177,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public System.Collections.Generic.List<Redis.Data.Common.Erp_Occupation> getERPOccupation()
@@ -1195,7 +1205,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public System.Collections.Generic.List<Redis.Data.Common.ErpTerm> getERPTerm()
@@ -1221,7 +1231,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public System.Collections.Generic.List<Redis.Data.Common.Erp_AcadProg> getACADFromcenter(string AccadCarrer, string acad_group, string branch, string strm, string CourseId)
@@ -1256,7 +1266,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public System.Collections.Generic.List<Redis.Data.Common.Erp_AcadPlan> getACADPlan(string AcadProg, string strm, string Courseid)
@@ -1285,7 +1295,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public System.Collections.Generic.List<Redis.Data.Common.BusinessUnit> getAllBranch()
@@ -1314,7 +1324,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public string GetErpCourseSaleforceID(string CourseID)
@@ -1344,7 +1354,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
 
         }
@@ -1374,7 +1384,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public string getSDFCIDSchool(string SchoolName, string erpschoolid)
@@ -1421,7 +1431,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
 
@@ -1456,7 +1466,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
         public List<Applicationcheck> getNoApplicationCourses(string crse_id)
@@ -1484,7 +1494,7 @@ namespace Redis.Data
             }
             finally
             {
-                _redis.Dispose();
+                _redisRead.Dispose();
             }
         }
 
@@ -1555,12 +1565,13 @@ namespace Redis.Data
                         if (data.SDID != 0)
                             redisList.Lists["SDID:" + sdid].RemoveAll();
 
-                        redisTypedClient.Lists["Look:" + data.Counselor.ToLower() + data.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].RemoveValue(sdid);
+                        if (data.Counselor != null)
+                            redisTypedClient.Lists["Look:" + data.Counselor.ToLower() + data.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].RemoveValue(sdid);
                         redisTypedClient.Lists["Look:" + data.Center + data.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].RemoveValue(sdid);
                     }
                     catch (Exception ex)
                     {
-                        Message = Message + "Error:stu:" + Message + ex.Message;
+                        Message = Message + "Error:stu:" + ex.Message;
                     }
 
                 }
@@ -1586,7 +1597,9 @@ namespace Redis.Data
             try
             {
                 var k = Convert.ToString(r.SDID);
-               
+                if (r.Name != null)
+                    redisTypedClient.Lists["Look:Name:" + r.Name.ToLower()].Add(k);
+
                 if (r.Father != null)
                     redisTypedClient.Lists["Look:Father:" + r.Father.ToLower()].Add(k);
 
@@ -1597,7 +1610,7 @@ namespace Redis.Data
                     redisTypedClient.Lists["Look:RollNo:" + r.RollNo].Add(k);
 
                 if (r.Mobile != null)
-                    redisTypedClient.Lists["Look:Mobile:" + r.Mobile].Add(k);
+                    redisTypedClient.Lists["Look:Mobile:" + r.Mobile.Trim()].Add(k);
 
                 if (r.Phone != null)
                     redisTypedClient.Lists["Look:Mobile:" + r.Phone].Add(k);
@@ -1610,7 +1623,8 @@ namespace Redis.Data
                     redisTypedClient.Lists["Look:USID:" + r.USID].Add(k);
 
 
-                redisTypedClient.Lists["Look:" + r.Counselor.ToLower() + r.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].Add(k);
+                if (r.Counselor != null)
+                    redisTypedClient.Lists["Look:" + r.Counselor.ToLower() + r.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].Add(k);
                 redisTypedClient.Lists["Look:" + r.Center + r.FollowUpDate.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd")].Add(k);
                 redisList.Lists["SDID:" + k].Add(r);
 

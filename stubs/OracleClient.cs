@@ -7,7 +7,7 @@ using MySqlConnector;
 
 namespace Oracle.ManagedDataAccess.Client
 {
-    public class OracleConnection
+    public class OracleConnection : System.IDisposable
     {
         internal readonly MySqlConnection Connection;
 
@@ -23,6 +23,11 @@ namespace Oracle.ManagedDataAccess.Client
             {
                 command.ExecuteNonQuery();
             }
+        }
+
+        public void Dispose()
+        {
+            Connection.Dispose();
         }
     }
 

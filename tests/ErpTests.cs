@@ -31,6 +31,7 @@ namespace Redis.Data.Tests
         {
             Synced();
 
+            Assert.Equal(0L, MainScalar("SELECT COUNT(*) FROM information_schema.processlist WHERE db = 'erp'"));
             Assert.Equal(3, Redis.ListLength("erpcourses:"));
             Assert.Equal(3, Redis.ListLength("erpcourseCategory:"));
             Assert.Equal(3, Redis.ListLength("erpSchooldetails:"));

@@ -27,7 +27,7 @@ namespace Redis.Data.Tests
         }
 
         [Fact]
-        public void ClearRebuildsTheCacheAndLogsTheRunWithItsErrors()
+        public void ClearRebuildsTheCacheAndLogsTheRun()
         {
             OptionRows();
             ErpRows();
@@ -44,10 +44,9 @@ namespace Redis.Data.Tests
             Assert.Equal(3, Redis.ListLength("erpcourses:"));
             Assert.Equal(new[] { "1" }, List("Look:asha" + Key(Today)));
             Assert.True(Redis.KeyExists("SDID:2"));
+            Assert.Equal(new[] { "3" }, List("Look:151" + Key(Today)));
             Assert.Equal(1L, MainScalar("SELECT COUNT(*) FROM SyncDetials"));
-            var logged = (string)MainScalar("SELECT SynchMessage FROM SyncDetials");
-            Assert.Contains("Error", logged);
-            Assert.EndsWith(" : U3", logged);
+            Assert.Equal("success", MainScalar("SELECT SynchMessage FROM SyncDetials"));
         }
 
         [Fact]
@@ -71,7 +70,7 @@ namespace Redis.Data.Tests
         }
 
         [Fact]
-        public void UpdateExistingReplacesTheCachedRowUnderTheSessionCounsellor()
+        public void UpdateExistingReplacesTheCachedRowUnderItsOwnCounsellor()
         {
             Student(1, "Ravi Kumar", "vikas", "150", Today);
             Student(2, "Meena", "vikas", "151", Today);
@@ -85,7 +84,9 @@ namespace Redis.Data.Tests
             Assert.Empty(List("Look:Name:ravi kumar"));
             Assert.Equal(new[] { "1" }, List("Look:Name:ravindra"));
             Assert.Equal(1, Redis.ListLength("SDID:1"));
-            Assert.Equal(new[] { "1", "2" }, List("Look:asha" + Key(Today)));
+            Assert.Equal(new[] { "1", "2" }, List("Look:vikas" + Key(Today)));
+            Assert.Empty(List("Look:asha" + Key(Today)));
+            Assert.Null(message);
         }
 
         [Fact]
@@ -133,6 +134,7 @@ namespace Redis.Data.Tests
 
             Assert.Equal(new[] { "1" }, List("Look:Mobile:9800000000"));
             Assert.Equal(new[] { "1" }, List("Look:VoucherID:v-1"));
+            Assert.Equal(new[] { "1" }, List("Look:Name:ravi"));
             Assert.Equal(1, Redis.ListLength("SDID:1"));
         }
 
@@ -166,6 +168,7 @@ namespace Redis.Data.Tests
             var redis = new RedisClass();
             string message = null;
             redis.SetLmsData(ref message);
+            Redis.ListRightPush("Look:Mobile:9811111111", "9");
 
             Assert.Equal(new long[] { 1, 3, 4, 5 }, Ids(redis.SearchByMobile("9811111111", ref message)));
             Assert.Empty(redis.SearchByMobile("9899999999", ref message));

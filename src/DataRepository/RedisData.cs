@@ -401,7 +401,7 @@ namespace Redis.Data.DataRepository
                 List<ErpCourse> Listcourse = new List<ErpCourse>();
                 DataTable dt = new DataTable();
 
-                OracleConnection con = new OracleConnection(connection);
+                using OracleConnection con = new OracleConnection(connection);
                 OracleCommand cmd = new OracleCommand();
                 cmd.CommandText = "select distinct crse_id as CourseId ,  course_title_long as CourseName ,rensavia_sfdc_crse_id as SaleForceId,ACAD_GROUP,ACAD_CAREER,crse_attr_value, Business_Unit,year,descr10 from PS_RENSAVIA_SFDC_CRSE_V order by crse_id";
                 // 18000 seconds is five hours, far longer than the 180 seconds (three minutes) the
@@ -451,7 +451,7 @@ namespace Redis.Data.DataRepository
 
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             // distinct removes repeated attribute, name, year, group and career combinations that
             // the view can return.
@@ -490,7 +490,7 @@ namespace Redis.Data.DataRepository
 
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             string val = "";
 
@@ -535,7 +535,7 @@ namespace Redis.Data.DataRepository
 
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             cmd.CommandText = "select State, descr, upper(Country) as Country  from PS_RENSAVIA_SFDC_STAT_V order by descr";
             cmd.CommandTimeout = 180;
@@ -567,7 +567,7 @@ namespace Redis.Data.DataRepository
 
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             cmd.CommandText = "select City,Descr,RENSAVIA_SFDC_ID_CITY,upper(Country) as Country,upper(State) as State from PS_RENSAVIA_SFDC_CITY_V ";
             cmd.CommandTimeout = 180;
@@ -604,7 +604,7 @@ namespace Redis.Data.DataRepository
 
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             // Only occupations with EFF_STATUS 'A' are read. distinct collapses rows that share
             // both description and code.
@@ -638,7 +638,7 @@ namespace Redis.Data.DataRepository
 
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             // Terms are ordered by STRM code, and distinct drops repeated code and Salesforce id
             // pairs.
@@ -669,15 +669,14 @@ namespace Redis.Data.DataRepository
         public List<Erp_AcadProg> getAcadProgram()
         {
             List<Erp_AcadProg> _AcadProgs = new List<Erp_AcadProg>();
-            // Any failure is swallowed, and whatever rows were added before it are returned. When
-            // the error comes from opening or filling, nothing has been added, so the list is
-            // empty.
+            // Any failure reaches the caller, as in the other ERP reads, so a failed read is never
+            // taken for an empty list.
             try
             {
 
                 DataTable dt = new DataTable();
 
-                OracleConnection con = new OracleConnection(connection);
+                using OracleConnection con = new OracleConnection(connection);
                 OracleCommand cmd = new OracleCommand();
                 cmd.CommandText = "select acad_prog, descr,acad_group,acad_career,business_unit,CRSE_ID,STRM from PS_RENSAVIA_LMS_ACPRG_V ";
                 cmd.CommandTimeout = 180;
@@ -705,6 +704,7 @@ namespace Redis.Data.DataRepository
             }
             catch (Exception e)
             {
+                throw;
             }
             return _AcadProgs;
 
@@ -715,7 +715,7 @@ namespace Redis.Data.DataRepository
             List<Erp_AcadPlan> _AcadProgs = new List<Erp_AcadPlan>();
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             // Each plan row keeps its programme, course and term so callers can match it against
             // the programme list.
@@ -750,7 +750,7 @@ namespace Redis.Data.DataRepository
             List<BusinessUnit> _business = new List<BusinessUnit>();
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             // A negative substr position counts from the end, so centerID is the last three
             // characters of BUSINESS_UNIT. For example "XYZ001" gives "001".
@@ -782,7 +782,7 @@ namespace Redis.Data.DataRepository
 
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             // Maps each academic career to its Salesforce id, one entry per view row.
             cmd.CommandText = "select rensavia_sfdc_career_id ,acad_career from PS_RENSAVIA_SFDC_CAR_VW ";
@@ -811,7 +811,7 @@ namespace Redis.Data.DataRepository
             List<ERPAcadProgPlan> erpAcadProgPlans = new List<ERPAcadProgPlan>();
             DataTable dtProgram = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmdProgram = new OracleCommand();
             // The inner join matches course, term and programme together, giving one row per
             // matching plan. A programme with no plan for that course and term is left out, and a
@@ -878,7 +878,7 @@ namespace Redis.Data.DataRepository
 
             DataTable dt = new DataTable();
 
-            OracleConnection con = new OracleConnection(connection);
+            using OracleConnection con = new OracleConnection(connection);
             OracleCommand cmd = new OracleCommand();
             // Only courses with the EXAM attribute are returned, so a course absent from this list
             // has no EXAM attribute.

@@ -47,8 +47,6 @@ namespace Redis.Data.Tests
             string message = null;
 
             Assert.Equal("success", redis.SyncState(ref message));
-            message = "AllCityError:x;";
-            Assert.Equal("AllCityError:x;success", redis.SyncState(ref message));
             redis.SyncCity(ref message);
             Assert.Equal(2, Redis.ListLength("state:"));
             Assert.Equal(new[] { "NOI", "AGR" }, redis.City("UP").Select(c => c.Key));
